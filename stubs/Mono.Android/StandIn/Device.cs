@@ -1,0 +1,24 @@
+// Stand-in for the Android device: its settings and the record of what apps asked of it. Tests and the example set and read it.
+using System.Collections.Generic;
+using Android.App;
+using Android.Content;
+
+namespace StandIn
+{
+	public sealed class Device
+	{
+		// Settings
+		public bool DaydreamReady { get; set; }
+		public bool DaydreamSetupCompleted { get; set; }
+		public int ViewerType { get; set; }
+
+		// Record
+		public List<Launch> Launches { get; } = new List<Launch> ();
+		public PendingIntent DaydreamIntent { get; set; }
+		public ComponentName SystemButtonsInhibitedFor { get; set; }
+		public int VrServiceClients { get; set; }
+	}
+
+	/// <summary>An activity the device started: its intent, whether in VR, and the request code (-1 for none).</summary>
+	public sealed record Launch (Intent Intent, bool InVr, int RequestCode);
+}
