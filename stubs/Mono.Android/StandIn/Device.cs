@@ -11,13 +11,22 @@ namespace StandIn
 		public bool DaydreamReady { get; set; }
 		public bool DaydreamSetupCompleted { get; set; }
 		public int ViewerType { get; set; }
+		public int ControllerHandedness { get; set; }
 
 		// Record
 		public List<Launch> Launches { get; } = new List<Launch> ();
 		public PendingIntent DaydreamIntent { get; set; }
 		public ComponentName SystemButtonsInhibitedFor { get; set; }
 		public int VrServiceClients { get; set; }
+
+		// Compositor
+		public int Framebuffers { get; set; }
+		public int BoundFramebuffer { get; set; }
+		public List<SubmittedFrame> Submitted { get; } = new List<SubmittedFrame> ();
 	}
+
+	/// <summary>A frame handed to the compositor: copies of its viewports and its head pose (null for none).</summary>
+	public sealed record SubmittedFrame (IReadOnlyList<JavaSide.BufferViewport> Viewports, float [] HeadPose);
 
 	/// <summary>An activity the device started: its intent, whether in VR, and the request code (-1 for none).</summary>
 	public sealed record Launch (Intent Intent, bool InVr, int RequestCode);
