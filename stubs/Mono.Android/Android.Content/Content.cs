@@ -23,6 +23,7 @@ namespace Android.Content
 	public class Intent : Java.Lang.Object
 	{
 		public const string ActionMain = "android.intent.action.MAIN";
+		public const string ActionView = "android.intent.action.VIEW";
 		public const string CategoryHome = "android.intent.category.HOME";
 		internal const string CategoryDaydream = "com.google.intent.category.DAYDREAM";
 

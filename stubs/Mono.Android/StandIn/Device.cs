@@ -12,6 +12,7 @@ namespace StandIn
 		public bool DaydreamSetupCompleted { get; set; }
 		public int ViewerType { get; set; }
 		public int ControllerHandedness { get; set; }
+		public bool VrAppInstalled { get; set; }
 
 		// Record
 		public List<Launch> Launches { get; } = new List<Launch> ();
@@ -23,6 +24,13 @@ namespace StandIn
 		public int Framebuffers { get; set; }
 		public int BoundFramebuffer { get; set; }
 		public List<SubmittedFrame> Submitted { get; } = new List<SubmittedFrame> ();
+
+		// The VR overlay last shown, and the user's taps on it
+		internal JavaSide.UiLayer Overlay { get; set; }
+		public void TapBackButton () => Overlay.TapBack ();
+		public void TapSettingsButton () => Overlay.TapSettings ();
+		public void TapSwitchViewer () => Overlay.Transition ("onSwitchViewer");
+		public void FinishTransition () => Overlay.Transition ("onTransitionDone");
 	}
 
 	/// <summary>A frame handed to the compositor: copies of its viewports and its head pose (null for none).</summary>

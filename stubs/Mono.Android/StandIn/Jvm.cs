@@ -253,6 +253,8 @@ namespace StandIn
 		static object Run (MethodBase impl, object target, object [] args)
 		{
 			try {
+				if (impl is ConstructorInfo ctor && target == null)
+					return ctor.Invoke (args);
 				return impl.Invoke (impl.IsStatic ? null : target, args);
 			} catch (TargetInvocationException e) {
 				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
@@ -433,9 +435,9 @@ namespace StandIn
 				return null;
 			if (peers.TryGetValue (handle, out var peer) && type.IsInstanceOfType (peer))
 				return peer;
-			var wrapper = WrapperType (ClassOf (handle), type);
-			return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-					null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			var ctor = WrapperType (ClassOf (handle), type).GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+					new [] { typeof (IntPtr), typeof (JniHandleOwnership) });
+			return (IJavaObject) Run (ctor, null, new object [] { handle, JniHandleOwnership.DoNotTransfer });
 		}
 
 		/// <summary>The most derived managed type whose [Register] names the Java class or one of its superclasses.</summary>
