@@ -1,5 +1,7 @@
 // Stand-in for Mono.Android's Android.Content types that the bindings and callers use; each is its own Java object.
+using System;
 using System.Collections.Generic;
+using Android.OS;
 using Android.Runtime;
 using StandIn;
 
@@ -16,6 +18,24 @@ namespace Android.Content
 		{
 			Device.Launches.Add (new Launch (intent, intent.HasCategory (Intent.CategoryDaydream), -1));
 		}
+
+		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => Device.BindService (service, conn);
+
+		public virtual void UnbindService (IServiceConnection conn) => Device.UnbindService (conn);
+	}
+
+	[Flags]
+	public enum Bind
+	{
+		AutoCreate = 1,
+	}
+
+	[Register ("android/content/ServiceConnection", "", "Android.Content.IServiceConnectionInvoker")]
+	public interface IServiceConnection : IJavaObject
+	{
+		void OnServiceConnected (ComponentName name, IBinder service);
+
+		void OnServiceDisconnected (ComponentName name);
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
