@@ -51,10 +51,9 @@ namespace StandIn
 		public IntPtr Handle;
 		/// <summary>The C# type that implements the class's Java members and whose instances are its objects.</summary>
 		public Type Impl;
-		/// <summary>For the Java class of a managed type: that type, and the members it overrides or implements.</summary>
+		/// <summary>For the Java class of a managed type: that type, whose overrides are among the methods.</summary>
 		public Type Managed;
 		internal Dictionary<string, JavaMethod> Methods = new Dictionary<string, JavaMethod> ();
-		internal Dictionary<string, Func<Delegate>> Overrides;
 
 		public bool IsAssignableTo (JavaClass other)
 		{
@@ -72,7 +71,10 @@ namespace StandIn
 		public string Name, Signature;
 		public bool IsStatic;
 		public IntPtr Id;
-		internal MethodBase Impl;
+		/// <summary>Runs the method on a target (null for static) with Java values; null for an abstract method.</summary>
+		internal Func<object, object [], object> Body;
+		/// <summary>A managed override: a nonvirtual call passes it by.</summary>
+		internal bool IsManaged;
 	}
 
 	public static class Jvm
@@ -135,19 +137,29 @@ namespace StandIn
 			if (!javaTypes.TryGetValue (name, out var impl))
 				throw new TypeLoadException ($"java.lang.NoClassDefFoundError: {name}");
 			c = new JavaClass { Name = name, Impl = impl };
+			var super = impl.BaseType;
+			while (super != null && JavaName (super) == null)
+				super = super.BaseType;
 			if (name != "java/lang/Object")
-				c.Super = impl.IsInterface ? null : FindClass (JavaName (impl.BaseType) ?? "java/lang/Object");
+				c.Super = impl.IsInterface ? null : FindClass (JavaName (super) ?? "java/lang/Object");
 			foreach (var i in impl.GetInterfaces ()) {
 				var n = JavaName (i);
 				if (n != null)
 					c.Interfaces.Add (FindClass (n));
 			}
 			Define (c);
-			foreach (var m in impl.GetMembers (BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly).OfType<MethodBase> ()) {
-				var sig = m.GetCustomAttribute<SigAttribute> ();
-				if (sig != null)
-					AddMethod (c, m is ConstructorInfo ? "<init>" : m.Name, sig.Signature, m);
+			// The class's Java members: its own, those of C# base types that are no Java class, and the AIDL ones.
+			for (var t = impl; t != null && t != super; t = t.BaseType) {
+				foreach (var m in t.GetMembers (BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly).OfType<MethodBase> ()) {
+					var sig = m.GetCustomAttribute<SigAttribute> ();
+					if (sig == null || (t != impl && m is ConstructorInfo))
+						continue;
+					var method = m;
+					AddMethod (c, m is ConstructorInfo ? "<init>" : m.Name, sig.Signature, m.IsStatic && !(m is ConstructorInfo), (target, args) => Run (method, target, args));
+				}
 			}
+			foreach (var (method, body) in JavaSide.Aidl.MethodsOf (c))
+				AddMethod (c, method.Name, method.Signature, false, body);
 			return c;
 		}
 
@@ -184,11 +196,13 @@ namespace StandIn
 			return c;
 		}
 
-		static void AddMethod (JavaClass c, string name, string sig, MethodBase impl)
+		static JavaMethod AddMethod (JavaClass c, string name, string sig, bool isStatic, Func<object, object [], object> body)
 		{
-			var m = new JavaMethod { Owner = c, Name = name, Signature = sig, IsStatic = impl.IsStatic && !(impl is ConstructorInfo), Id = NextHandle (), Impl = impl.IsAbstract ? null : impl };
-			c.Methods [name + sig] = m;
+			var m = new JavaMethod { Owner = c, Name = name, Signature = sig, IsStatic = isStatic, Id = NextHandle (), Body = body };
+			if (!c.Methods.ContainsKey (name + sig))
+				c.Methods [name + sig] = m;
 			methods [m.Id] = m;
+			return m;
 		}
 
 		static string JavaName (Type t) => t?.GetCustomAttribute<JavaClassAttribute> (false)?.Name;
@@ -234,18 +248,15 @@ namespace StandIn
 
 		public static object CallStatic (string cls, string name, string sig, params object [] args)
 		{
-			var m = Lookup (FindClass (cls), name, sig);
-			return Run (m.Impl, null, args);
+			return Lookup (FindClass (cls), name, sig).Body (null, args);
 		}
 
 		internal static object Invoke (object target, JavaClass start, string name, string sig, bool isVirtual, object [] args)
 		{
 			string key = name + sig;
 			for (var c = start; c != null; c = c.Super) {
-				if (isVirtual && c.Overrides != null && c.Overrides.TryGetValue (key, out var connector))
-					return RunManaged (connector (), target, sig, args);
-				if (c.Methods.TryGetValue (key, out var m) && m.Impl != null)
-					return Run (m.Impl, target, args);
+				if (c.Methods.TryGetValue (key, out var m) && m.Body != null && (isVirtual || !m.IsManaged))
+					return m.Body (target, args);
 			}
 			throw new MissingMethodException ($"java.lang.AbstractMethodError: {start.Name}.{name}{sig}");
 		}
@@ -330,11 +341,8 @@ namespace StandIn
 		internal static object CallJni (IntPtr obj, IntPtr cls, IntPtr id, bool isVirtual, JValue [] args)
 		{
 			var m = Method (id);
-			if (m.IsStatic) {
-				if (m.Impl == null)
-					throw new MissingMethodException ($"java.lang.AbstractMethodError: {m.Owner.Name}.{m.Name}{m.Signature}");
-				return Run (m.Impl, null, FromJni (m.Signature, args));
-			}
+			if (m.IsStatic)
+				return m.Body (null, FromJni (m.Signature, args));
 			var target = Get (obj);
 			if (target == null)
 				throw new NullReferenceException ($"Attempt to invoke '{m.Name}{m.Signature}' on a null object reference");
@@ -357,7 +365,7 @@ namespace StandIn
 			var o = Get (obj);
 			if (!c.Methods.TryGetValue ("<init>" + sig, out var ctor))
 				throw new MissingMethodException ($"java.lang.NoSuchMethodError: no constructor \"{c.Name}.<init>{sig}\"");
-			Run (ctor.Impl, o, FromJni (sig, args));
+			ctor.Body (o, FromJni (sig, args));
 		}
 
 		public static bool IsBinding (Type t) => t.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true;
@@ -379,14 +387,13 @@ namespace StandIn
 				Super = super,
 				Impl = super.Impl,
 				Managed = t,
-				Overrides = new Dictionary<string, Func<Delegate>> (),
 			};
 			for (var u = t; u != binding; u = u.BaseType) {
 				foreach (var m in u.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
 					var def = m.GetBaseDefinition ();
 					var r = def.GetCustomAttribute<RegisterAttribute> (false);
 					if (def != m && r != null && !string.IsNullOrEmpty (r.Connector))
-						c.Overrides [r.Name + r.Signature] = Connector (def.DeclaringType, r.Connector);
+						AddManaged (c, r, def.DeclaringType);
 				}
 			}
 			foreach (var i in t.GetInterfaces ()) {
@@ -399,22 +406,23 @@ namespace StandIn
 				var map = t.GetInterfaceMap (i);
 				for (int k = 0; k < map.InterfaceMethods.Length; k++) {
 					var r = map.InterfaceMethods [k].GetCustomAttribute<RegisterAttribute> (false);
-					if (r == null || IsBinding (map.TargetMethods [k].DeclaringType) || c.Overrides.ContainsKey (r.Name + r.Signature))
-						continue;
-					c.Overrides [r.Name + r.Signature] = Connector (null, r.Connector);
+					if (r != null && !IsBinding (map.TargetMethods [k].DeclaringType) && !c.Methods.ContainsKey (r.Name + r.Signature))
+						AddManaged (c, r, null);
 				}
 			}
 			managedClasses [t] = c;
 			return Define (c);
 		}
 
-		static Func<Delegate> Connector (Type declaring, string connector)
+		/// <summary>A method that the managed type overrides or implements runs its [Register] connector's n_ callback.</summary>
+		static void AddManaged (JavaClass c, RegisterAttribute r, Type declaring)
 		{
-			var parts = connector.Split (':');
+			var parts = r.Connector.Split (':');
 			var type = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : declaring;
 			var getter = type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				?? throw new MissingMethodException ($"{type}.{parts [0]}");
-			return () => (Delegate) getter.Invoke (null, null);
+			AddMethod (c, r.Name, r.Signature, false, (target, args) => RunManaged ((Delegate) getter.Invoke (null, null), target, r.Signature, args))
+				.IsManaged = true;
 		}
 
 		internal static void AddPeer (IntPtr handle, IJavaObject peer)

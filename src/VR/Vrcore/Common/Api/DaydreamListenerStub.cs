@@ -217,6 +217,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			return JNIEnv.ToLocalJniHandle (__this.RequestStopTracking ());
 		}
 
+		static Delegate cb_requestStopTracking;
 		static Delegate cb_resumeHeadTracking_Lcom_google_vr_vrcore_common_api_HeadTrackingState_;
 		static Delegate GetResumeHeadTracking_Lcom_google_vr_vrcore_common_api_HeadTrackingState_Handler ()
 		{
