@@ -38,7 +38,19 @@ namespace StandIn.JavaSide
 
 		public static readonly Aidl TransitionCallbacks = new Aidl ("com/google/vr/vrcore/common/api/ITransitionCallbacks");
 
-		static readonly Aidl [] all = { DaydreamListener, DaydreamManager, TransitionCallbacks };
+		public static readonly Aidl ControllerListener = new Aidl ("com/google/vr/vrcore/controller/api/IControllerListener",
+				"getApiVersion()I", "getOptions()Lcom/google/vr/vrcore/controller/api/ControllerListenerOptions;",
+				"onControllerStateChanged(II)V",
+				"deprecatedOnControllerTouchEvent(Lcom/google/vr/vrcore/controller/api/ControllerTouchEvent;)V",
+				"deprecatedOnControllerOrientationEvent(Lcom/google/vr/vrcore/controller/api/ControllerOrientationEvent;)V",
+				"deprecatedOnControllerButtonEvent(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)V",
+				"deprecatedOnControllerAccelEvent(Lcom/google/vr/vrcore/controller/api/ControllerAccelEvent;)V",
+				"deprecatedOnControllerGyroEvent(Lcom/google/vr/vrcore/controller/api/ControllerGyroEvent;)V",
+				"onControllerEventPacket(Lcom/google/vr/vrcore/controller/api/ControllerEventPacket;)V",
+				"deprecatedOnControllerButtonEventV1(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)Z",
+				"onControllerRecentered(Lcom/google/vr/vrcore/controller/api/ControllerOrientationEvent;)V");
+
+		static readonly Aidl [] all = { DaydreamListener, DaydreamManager, TransitionCallbacks, ControllerListener };
 
 		public int Code (string name, string sig) => Array.IndexOf (Methods, (name, sig)) + FIRST_CALL_TRANSACTION;
 

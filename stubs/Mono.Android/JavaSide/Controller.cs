@@ -1,4 +1,4 @@
-// Stand-in for the Java classes com.google.vr.internal.controller.ServiceBridge and the controller's events.
+// Stand-in for the Java classes com.google.vr.internal.controller.ServiceBridge, IControllerListener's Stub and Proxy, and the controller's events and options.
 using Android.Content;
 using Android.Runtime;
 
@@ -104,5 +104,60 @@ namespace StandIn.JavaSide
 	{
 		[Sig ("()V")]
 		public ControllerOrientationEvent () { }
+	}
+	[JavaClass ("com/google/vr/vrcore/controller/api/IControllerListener")]
+	public interface ControllerListener : IInterface { }
+
+	[JavaClass ("com/google/vr/vrcore/controller/api/IControllerListener$Stub")]
+	public class ControllerListenerStub : AidlStub, ControllerListener
+	{
+		protected override Aidl Aidl => Aidl.ControllerListener;
+
+		[Sig ("()V")]
+		public ControllerListenerStub () { Attach (); }
+
+		[Sig ("(Landroid/os/IBinder;)Lcom/google/vr/vrcore/controller/api/IControllerListener;")]
+		public static object asInterface (object binder) => Aidl.ControllerListener.AsInterface (binder, remote => new ControllerListenerProxy (remote));
+	}
+
+	[JavaClass ("com/google/vr/vrcore/controller/api/IControllerListener$Stub$Proxy")]
+	public class ControllerListenerProxy : AidlProxy, ControllerListener
+	{
+		public ControllerListenerProxy (object remote) : base (Aidl.ControllerListener, remote) { }
+	}
+
+	[JavaClass ("com/google/vr/vrcore/controller/api/ControllerButtonEvent")]
+	public class ControllerButtonEvent : JavaObject
+	{
+		[Sig ("()V")]
+		public ControllerButtonEvent () { }
+	}
+
+	[JavaClass ("com/google/vr/vrcore/controller/api/ControllerTouchEvent")]
+	public class ControllerTouchEvent : JavaObject
+	{
+		[Sig ("()V")]
+		public ControllerTouchEvent () { }
+	}
+
+	[JavaClass ("com/google/vr/vrcore/controller/api/ControllerGyroEvent")]
+	public class ControllerGyroEvent : JavaObject
+	{
+		[Sig ("()V")]
+		public ControllerGyroEvent () { }
+	}
+
+	[JavaClass ("com/google/vr/vrcore/controller/api/ControllerAccelEvent")]
+	public class ControllerAccelEvent : JavaObject
+	{
+		[Sig ("()V")]
+		public ControllerAccelEvent () { }
+	}
+
+	[JavaClass ("com/google/vr/vrcore/controller/api/ControllerListenerOptions")]
+	public class ControllerListenerOptions : JavaObject
+	{
+		[Sig ("()V")]
+		public ControllerListenerOptions () { }
 	}
 }
