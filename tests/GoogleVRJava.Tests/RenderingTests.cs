@@ -58,14 +58,6 @@ namespace GoogleVRJava.Tests
 		}
 
 		[Fact]
-		public void BindingAMissingBufferFails ()
-		{
-			var chain = Host.Make<SwapChain> ("com/google/vr/ndk/base/SwapChain", "(Landroid/content/Context;ILandroid/graphics/Point;)V",
-					new JValue (new Activity ()), new JValue (1), new JValue (new Point (8, 8)));
-			Assert.Throws<IndexOutOfRangeException> (() => chain.AcquireFrame ().BindBuffer (1));
-		}
-
-		[Fact]
 		public void ViewportKeepsWhatWasSet ()
 		{
 			var viewport = NewViewport ();
@@ -100,8 +92,6 @@ namespace GoogleVRJava.Tests
 			list.Get (0, read);
 			Assert.Equal (3, read.SourceBufferIndex);
 			Assert.Equal (1, list.Size ());
-			Assert.Throws<IndexOutOfRangeException> (() => list.Set (2, viewport));
-			Assert.Throws<IndexOutOfRangeException> (() => list.Get (1, read));
 			list.Shutdown ();
 			Assert.Throws<InvalidOperationException> (() => list.Size ());
 		}

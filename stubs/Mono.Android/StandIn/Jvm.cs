@@ -51,8 +51,6 @@ namespace StandIn
 		public IntPtr Handle;
 		/// <summary>The C# type that implements the class's Java members and whose instances are its objects.</summary>
 		public Type Impl;
-		/// <summary>For the Java class of a managed type: that type, whose overrides are among the methods.</summary>
-		public Type Managed;
 		internal Dictionary<string, JavaMethod> Methods = new Dictionary<string, JavaMethod> ();
 
 		public bool IsAssignableTo (JavaClass other)
@@ -386,7 +384,6 @@ namespace StandIn
 				Name = reg?.Name ?? "crc64/" + t.FullName.Replace ('.', '/').Replace ('+', '_'),
 				Super = super,
 				Impl = super.Impl,
-				Managed = t,
 			};
 			for (var u = t; u != binding; u = u.BaseType) {
 				foreach (var m in u.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
