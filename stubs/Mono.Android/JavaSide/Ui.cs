@@ -7,16 +7,11 @@ namespace StandIn.JavaSide
 	[JavaClass ("android/view/View")]
 	public class View : JavaObject
 	{
-		public readonly Context context;
-		public bool visible = true;
-
-		public View (Context context) { this.context = context; }
 	}
 
 	[JavaClass ("android/widget/FrameLayout")]
 	public class FrameLayout : View
 	{
-		public FrameLayout (Context context) : base (context) { }
 	}
 
 	/// <summary>
@@ -35,7 +30,7 @@ namespace StandIn.JavaSide
 		[Sig ("(Landroid/content/Context;)V")]
 		public UiLayer (Context context)
 		{
-			view = new FrameLayout (context);
+			view = new FrameLayout ();
 			context.Device.Overlay = this;
 		}
 
@@ -83,7 +78,7 @@ namespace StandIn.JavaSide
 		}
 
 		[Sig ("(Z)V")]
-		public void setEnabled (bool value) => view.visible = enabled = value;
+		public void setEnabled (bool value) => enabled = value;
 
 		[Sig ("(Z)V")]
 		public void setPortraitSupportEnabled (bool value) => portraitSupportEnabled = value;
@@ -119,7 +114,7 @@ namespace StandIn.JavaSide
 		readonly UiLayer uiLayer;
 
 		[Sig ("(Landroid/content/Context;)V")]
-		public GvrUiLayout (Context context) : base (context)
+		public GvrUiLayout (Context context)
 		{
 			uiLayer = new UiLayer (context);
 		}
