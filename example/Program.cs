@@ -16,9 +16,9 @@ api.LaunchInVrForResult (activity, pending, 42);
 api.RegisterDaydreamIntent (pending);
 api.SetInhibitSystemButtons (game, true);
 
-Console.WriteLine ($"Daydream ready: {DaydreamApi.IsDaydreamReadyPlatform (activity)}, setup completed: {DaydreamApi.GetDaydreamSetupCompleted (activity)}");
+Console.WriteLine ($"IsDaydreamReadyPlatform: {DaydreamApi.IsDaydreamReadyPlatform (activity)}, GetDaydreamSetupCompleted: {DaydreamApi.GetDaydreamSetupCompleted (activity)}");
 foreach (var launch in activity.Device.Launches)
 	Console.WriteLine ($"started {launch.Intent.Component?.FlattenToString ()} in VR: {launch.InVr}, request code: {launch.RequestCode}");
-Console.WriteLine ($"Daydream intent registered: {activity.Device.DaydreamIntent == pending}");
+Console.WriteLine ($"Device.DaydreamIntent is the registered intent: {activity.Device.DaydreamIntent == pending}");
 Console.WriteLine ($"system buttons inhibited for: {activity.Device.SystemButtonsInhibitedFor?.FlattenToString ()}");
 api.Close ();

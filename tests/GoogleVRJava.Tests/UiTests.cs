@@ -24,10 +24,10 @@ namespace GoogleVRJava.Tests
 			layer.SettingsButtonEnabled = false;
 			layer.AlignmentMarkerEnabled = true;
 			layer.TransitionViewEnabled = true;
-			layer.ViewerName = "Cardboard v2";
+			layer.ViewerName = "Viewer one";
 			layer.SetCustomTransitionLayout (3, 4);
 			layer.SetPortraitSupportEnabled (true);
-			Assert.Equal ((false, true, true, "Cardboard v2"), (layer.SettingsButtonEnabled, layer.AlignmentMarkerEnabled, layer.TransitionViewEnabled, layer.ViewerName));
+			Assert.Equal ((false, true, true, "Viewer one"), (layer.SettingsButtonEnabled, layer.AlignmentMarkerEnabled, layer.TransitionViewEnabled, layer.ViewerName));
 			Assert.NotNull (layer.View);
 
 			var back = new Counter ();
@@ -74,10 +74,10 @@ namespace GoogleVRJava.Tests
 			var close = new Counter ();
 			layout.SetCloseButtonListener (close);
 			layout.SetTransitionViewEnabled (true);
-			layout.SetViewerName ("Daydream View");
+			layout.SetViewerName ("Viewer two");
 
 			var layer = layout.UiLayer;
-			Assert.Equal ((true, "Daydream View"), (layer.TransitionViewEnabled, layer.ViewerName));
+			Assert.Equal ((true, "Viewer two"), (layer.TransitionViewEnabled, layer.ViewerName));
 			activity.Device.TapBackButton ();
 			Assert.Equal (1, close.Runs);
 

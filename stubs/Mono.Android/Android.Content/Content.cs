@@ -45,7 +45,7 @@ namespace Android.Content
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string CategoryHome = "android.intent.category.HOME";
-		internal const string CategoryDaydream = "com.google.intent.category.DAYDREAM";
+		internal const string CategoryDaydream = "standin.intent.category.VR";
 
 		readonly List<string> categories = new List<string> ();
 

@@ -39,7 +39,7 @@ namespace StandIn.JavaSide
 		{
 			if (bound)
 				return;
-			var service = new Intent ().SetComponent (new ComponentName ("com.google.vr.vrcore", "com.google.vr.vrcore.controller.ControllerService"));
+			var service = new Intent ().SetComponent (new ComponentName ("standin.vrservice", "standin.vrservice.Controller"));
 			bound = context.BindService (service, Connection, Bind.AutoCreate);
 			if (!bound)
 				Jvm.Call (callbacks, "onServiceUnavailable", "()V");
