@@ -74,9 +74,9 @@ namespace Com.Google.VR.Ndk.Base
             // registered callback, so subclasses take the nonvirtual call to reach the Java
             // implementation directly.
             if (GetType() == ThresholdType)
-                JNIEnv.CallVoidMethod((((Java.Lang.Object)this).Handle), id_get_ILcom_google_vr_ndk_base_BufferViewport_, __args);
+                JNIEnv.CallVoidMethod(Handle, id_get_ILcom_google_vr_ndk_base_BufferViewport_, __args);
             else
-                JNIEnv.CallNonvirtualVoidMethod((((Java.Lang.Object)this).Handle), ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "get", "(ILcom/google/vr/ndk/base/BufferViewport;)V"), __args);
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "get", "(ILcom/google/vr/ndk/base/BufferViewport;)V"), __args);
         }
 
         private static System.Delegate cb_set_ILcom_google_vr_ndk_base_BufferViewport_;
@@ -105,9 +105,9 @@ namespace Com.Google.VR.Ndk.Base
             __args[0] = new JValue(p0);
             __args[1] = new JValue(p1);
             if (GetType() == ThresholdType)
-                JNIEnv.CallVoidMethod((((Java.Lang.Object)this).Handle), id_set_ILcom_google_vr_ndk_base_BufferViewport_, __args);
+                JNIEnv.CallVoidMethod(Handle, id_set_ILcom_google_vr_ndk_base_BufferViewport_, __args);
             else
-                JNIEnv.CallNonvirtualVoidMethod((((Java.Lang.Object)this).Handle), ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "set", "(ILcom/google/vr/ndk/base/BufferViewport;)V"), __args);
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "set", "(ILcom/google/vr/ndk/base/BufferViewport;)V"), __args);
         }
 
         private static System.Delegate cb_shutdown;
@@ -135,9 +135,9 @@ namespace Com.Google.VR.Ndk.Base
             // Same split as Get: a plain virtual call from a managed subclass would dispatch back
             // into its own override and recurse.
             if (GetType() == ThresholdType)
-                JNIEnv.CallVoidMethod((((Java.Lang.Object)this).Handle), id_shutdown);
+                JNIEnv.CallVoidMethod(Handle, id_shutdown);
             else
-                JNIEnv.CallNonvirtualVoidMethod((((Java.Lang.Object)this).Handle), ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "shutdown", "()V"));
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "shutdown", "()V"));
         }
 
         private static System.Delegate cb_size;
@@ -166,9 +166,9 @@ namespace Com.Google.VR.Ndk.Base
             if (id_size == IntPtr.Zero)
                 id_size = JNIEnv.GetMethodID(class_ref, "size", "()I");
             if (GetType() == ThresholdType)
-                return JNIEnv.CallIntMethod((((Java.Lang.Object)this).Handle), id_size);
+                return JNIEnv.CallIntMethod(Handle, id_size);
             else
-                return JNIEnv.CallNonvirtualIntMethod((((Java.Lang.Object)this).Handle), ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "size", "()I"));
+                return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "size", "()I"));
 
         }
     }

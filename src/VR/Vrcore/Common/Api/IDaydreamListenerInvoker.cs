@@ -248,8 +248,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Google.VR.Vrcore.Common.Api.IDaydreamListener __this = global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Common.Api.IDaydreamListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// AsBinder is declared on IInterface, so the listener is cast to reach it.
-			return JNIEnv.ToLocalJniHandle ( ((global::Android.OS.IInterface) __this).AsBinder () );
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
 #pragma warning restore 0169
 

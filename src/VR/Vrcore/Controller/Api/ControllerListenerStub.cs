@@ -125,10 +125,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				// managed subclass it calls the Java implementation nonvirtually. A virtual call
 				// would reach the subclass's Java peer, which forwards back into the managed
 				// override and could recurse without end.
-				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "asBinder", "()Landroid/os/IBinder;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "asBinder", "()Landroid/os/IBinder;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -197,10 +197,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				// The same dispatch rule as in AsBinder applies. An exact type uses a virtual
 				// call, while a subclass forces the base Java onTransact. That keeps an overriding
 				// OnTransact from re-entering itself through JNI.
-				if (((object) this).GetType () == ThresholdType)
-					__ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallBooleanMethod (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
 				else
-					__ret = JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
+					__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
 				return __ret;
 			} finally {
 			}
@@ -528,10 +528,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 						id_getApiVersion = JNIEnv.GetMethodID (class_ref, "getApiVersion", "()I");
 					try {
 
-						if (((object) this).GetType () == ThresholdType)
-							return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getApiVersion);
+						if (GetType () == ThresholdType)
+							return JNIEnv.CallIntMethod  (Handle, id_getApiVersion);
 						else
-							return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApiVersion", "()I"));
+							return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApiVersion", "()I"));
 					} finally {
 					}
 				}
@@ -566,10 +566,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 
 						// JNIEnv.GetString converts the result to a managed string and releases
 						// the local reference because of TransferLocalRef.
-						if (((object) this).GetType () == ThresholdType)
-							return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getInterfaceDescriptor), JniHandleOwnership.TransferLocalRef);
+						if (GetType () == ThresholdType)
+							return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getInterfaceDescriptor), JniHandleOwnership.TransferLocalRef);
 						else
-							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInterfaceDescriptor", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInterfaceDescriptor", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -602,10 +602,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 
 						// TransferLocalRef means the wrapper takes over the returned local
 						// reference. A null from Java comes back as null.
-						if (((object) this).GetType () == ThresholdType)
-							return global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Controller.Api.ControllerListenerOptions> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
+						if (GetType () == ThresholdType)
+							return global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Controller.Api.ControllerListenerOptions> (JNIEnv.CallObjectMethod  (Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
 						else
-							return global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Controller.Api.ControllerListenerOptions> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOptions", "()Lcom/google/vr/vrcore/controller/api/ControllerListenerOptions;")), JniHandleOwnership.TransferLocalRef);
+							return global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Controller.Api.ControllerListenerOptions> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOptions", "()Lcom/google/vr/vrcore/controller/api/ControllerListenerOptions;")), JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -635,10 +635,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 					id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "asBinder", "()Landroid/os/IBinder;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "asBinder", "()Landroid/os/IBinder;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -671,10 +671,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 					// what that means.
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_deprecatedOnControllerAccelEvent_Lcom_google_vr_vrcore_controller_api_ControllerAccelEvent_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_deprecatedOnControllerAccelEvent_Lcom_google_vr_vrcore_controller_api_ControllerAccelEvent_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerAccelEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerAccelEvent;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerAccelEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerAccelEvent;)V"), __args);
 				} finally {
 				}
 			}
@@ -705,10 +705,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_deprecatedOnControllerButtonEvent_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_deprecatedOnControllerButtonEvent_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerButtonEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerButtonEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)V"), __args);
 				} finally {
 				}
 			}
@@ -743,10 +743,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 					// The bool comes from the Java method. With this Proxy it reflects whatever
 					// that method returns for the forwarded event.
 					bool __ret;
-					if (((object) this).GetType () == ThresholdType)
-						__ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
+					if (GetType () == ThresholdType)
+						__ret = JNIEnv.CallBooleanMethod (Handle, id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
 					else
-						__ret = JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerButtonEventV1", "(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)Z"), __args);
+						__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerButtonEventV1", "(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)Z"), __args);
 					return __ret;
 				} finally {
 				}
@@ -778,10 +778,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_deprecatedOnControllerGyroEvent_Lcom_google_vr_vrcore_controller_api_ControllerGyroEvent_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_deprecatedOnControllerGyroEvent_Lcom_google_vr_vrcore_controller_api_ControllerGyroEvent_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerGyroEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerGyroEvent;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerGyroEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerGyroEvent;)V"), __args);
 				} finally {
 				}
 			}
@@ -812,10 +812,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_deprecatedOnControllerOrientationEvent_Lcom_google_vr_vrcore_controller_api_ControllerOrientationEvent_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_deprecatedOnControllerOrientationEvent_Lcom_google_vr_vrcore_controller_api_ControllerOrientationEvent_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerOrientationEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerOrientationEvent;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerOrientationEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerOrientationEvent;)V"), __args);
 				} finally {
 				}
 			}
@@ -846,10 +846,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_deprecatedOnControllerTouchEvent_Lcom_google_vr_vrcore_controller_api_ControllerTouchEvent_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_deprecatedOnControllerTouchEvent_Lcom_google_vr_vrcore_controller_api_ControllerTouchEvent_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerTouchEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerTouchEvent;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerTouchEvent", "(Lcom/google/vr/vrcore/controller/api/ControllerTouchEvent;)V"), __args);
 				} finally {
 				}
 			}
@@ -880,10 +880,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onControllerEventPacket_Lcom_google_vr_vrcore_controller_api_ControllerEventPacket_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onControllerEventPacket_Lcom_google_vr_vrcore_controller_api_ControllerEventPacket_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onControllerEventPacket", "(Lcom/google/vr/vrcore/controller/api/ControllerEventPacket;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onControllerEventPacket", "(Lcom/google/vr/vrcore/controller/api/ControllerEventPacket;)V"), __args);
 				} finally {
 				}
 			}
@@ -914,10 +914,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (p0);
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onControllerRecentered_Lcom_google_vr_vrcore_controller_api_ControllerOrientationEvent_, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onControllerRecentered_Lcom_google_vr_vrcore_controller_api_ControllerOrientationEvent_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onControllerRecentered", "(Lcom/google/vr/vrcore/controller/api/ControllerOrientationEvent;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onControllerRecentered", "(Lcom/google/vr/vrcore/controller/api/ControllerOrientationEvent;)V"), __args);
 				} finally {
 				}
 			}
@@ -950,10 +950,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 					JValue* __args = stackalloc JValue [2];
 					__args [0] = new JValue (p0);
 					__args [1] = new JValue (p1);
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onControllerStateChanged_II, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onControllerStateChanged_II, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onControllerStateChanged", "(II)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onControllerStateChanged", "(II)V"), __args);
 				} finally {
 				}
 			}
