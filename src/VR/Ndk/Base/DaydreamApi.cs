@@ -156,8 +156,7 @@ namespace Com.Google.VR.Ndk.Base {
 				// TransferLocalRef lets the wrapper take over the local reference that the call
 				// returns and release it. That stops local references from piling up when Create
 				// is called many times.
-				global::Com.Google.VR.Ndk.Base.DaydreamApi __ret = global::Java.Lang.Object.GetObject<global::Com.Google.VR.Ndk.Base.DaydreamApi> (JNIEnv.CallStaticObjectMethod  (class_ref, id_create_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Com.Google.VR.Ndk.Base.DaydreamApi> (JNIEnv.CallStaticObjectMethod  (class_ref, id_create_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -174,8 +173,7 @@ namespace Com.Google.VR.Ndk.Base {
 				__args [0] = new JValue (p0);
 				// The returned Intent is wrapped with TransferLocalRef, for the same ownership
 				// reason as in Create.
-				global::Android.Content.Intent __ret = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createVrIntent_Landroid_content_ComponentName_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createVrIntent_Landroid_content_ComponentName_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -240,8 +238,7 @@ namespace Com.Google.VR.Ndk.Base {
 				__args [0] = new JValue (p0);
 				// The Java boolean result is read directly as a C# bool. No object is created, so
 				// there is no reference to release.
-				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_getDaydreamSetupCompleted_Landroid_content_Context_, __args);
-				return __ret;
+				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_getDaydreamSetupCompleted_Landroid_content_Context_, __args);
 			} finally {
 			}
 		}
@@ -256,8 +253,7 @@ namespace Com.Google.VR.Ndk.Base {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_isDaydreamReadyPlatform_Landroid_content_Context_, __args);
-				return __ret;
+				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_isDaydreamReadyPlatform_Landroid_content_Context_, __args);
 			} finally {
 			}
 		}
@@ -504,8 +500,7 @@ namespace Com.Google.VR.Ndk.Base {
 				__args [0] = new JValue (p0);
 				// The C# bool is marshalled as a JNI boolean.
 				__args [1] = new JValue (p1);
-				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_setDaydreamSetupCompleted_Landroid_content_Context_Z, __args);
-				return __ret;
+				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_setDaydreamSetupCompleted_Landroid_content_Context_Z, __args);
 			} finally {
 			}
 		}
@@ -567,8 +562,7 @@ namespace Com.Google.VR.Ndk.Base {
 				__args [0] = new JValue (p0);
 				// Whether the returned Intent is the same Java object as p0 is up to the Java
 				// method. The wrapper only takes over the returned reference.
-				global::Android.Content.Intent __ret = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallStaticObjectMethod  (class_ref, id_setupVrIntent_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallStaticObjectMethod  (class_ref, id_setupVrIntent_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

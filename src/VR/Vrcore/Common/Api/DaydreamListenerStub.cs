@@ -101,9 +101,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			__args [0] = new JValue (p0);
 			// The returned local reference is handed to the wrapper. A binder from another process
 			// comes back as a Proxy-style object rather than a stub.
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Common.Api.IDaydreamListener> (JNIEnv.CallStaticObjectMethod  (class_ref, id_asInterface_Landroid_os_IBinder_, __args), JniHandleOwnership.TransferLocalRef);
-
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Common.Api.IDaydreamListener> (JNIEnv.CallStaticObjectMethod  (class_ref, id_asInterface_Landroid_os_IBinder_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
@@ -125,8 +123,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// p0 is the transaction code, p1 the incoming data, p2 the reply and p3 the flags. A
 			// true result tells Binder the code was handled.
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
-			return __ret;
+			return __this.OnTransact (p0, p1, p2, p3);
 		}
 
 		static IntPtr id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
@@ -140,12 +137,10 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			bool __ret;
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod  (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
+				return JNIEnv.CallBooleanMethod  (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
 		}
 
 		static Delegate cb_applyFade_IJ;

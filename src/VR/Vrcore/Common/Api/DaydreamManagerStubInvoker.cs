@@ -26,8 +26,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			__args [0] = new JValue (p0);
 			// This is a virtual JNI call on the wrapped handle, so a Java override of
 			// deprecatedLaunchInVr runs. The Z in the signature maps to the bool returned here.
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_deprecatedLaunchInVr_Landroid_app_PendingIntent_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_deprecatedLaunchInVr_Landroid_app_PendingIntent_, __args);
 		}
 
 		static IntPtr id_exitFromVr_Landroid_app_PendingIntent_;
@@ -39,8 +38,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 				id_exitFromVr_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "exitFromVr", "(Landroid/app/PendingIntent;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_exitFromVr_Landroid_app_PendingIntent_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_exitFromVr_Landroid_app_PendingIntent_, __args);
 		}
 
 		static IntPtr id_launchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_;
@@ -55,8 +53,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_launchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_launchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_, __args);
 		}
 
 		static IntPtr id_launchVrHome;
@@ -68,8 +65,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 				id_launchVrHome = JNIEnv.GetMethodID (class_ref, "launchVrHome", "()Z");
 			// No arguments are passed, so this uses the overload without an argument array, and no
 			// unsafe context is needed.
-			bool __rm = JNIEnv.CallBooleanMethod (Handle, id_launchVrHome);
-			return __rm;
+			return JNIEnv.CallBooleanMethod (Handle, id_launchVrHome);
 		}
 
 		static IntPtr id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_;
@@ -83,8 +79,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			// The callbacks object is marshalled as a Java object reference. Whatever Java holds
 			// on to stays tied to that reference.
 			__args [0] = new JValue (p0);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_, __args);
 		}
 
 		static IntPtr id_prepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_;
@@ -99,8 +94,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			__args [1] = new JValue (p1);
 			// The int returned by Java is handed back unchanged. This wrapper gives its values no
 			// meaning.
-			int __rm = JNIEnv.CallIntMethod (Handle, id_prepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_, __args);
-			return __rm;
+			return JNIEnv.CallIntMethod (Handle, id_prepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_, __args);
 		}
 
 		static IntPtr id_registerDaydreamIntent_Landroid_app_PendingIntent_;
@@ -129,8 +123,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_registerListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_registerListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_, __args);
 		}
 
 		static IntPtr id_unregisterDaydreamIntent;
@@ -156,8 +149,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 				id_unregisterListener_Landroid_content_ComponentName_ = JNIEnv.GetMethodID (class_ref, "unregisterListener", "(Landroid/content/ComponentName;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_unregisterListener_Landroid_content_ComponentName_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_unregisterListener_Landroid_content_ComponentName_, __args);
 		}
 
 		/// <summary>

@@ -145,8 +145,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			__args [0] = new JValue (p0);
 			// The Java method returns Z (boolean), so CallBooleanMethod is used. Its result is
 			// passed through unchanged.
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_deprecatedLaunchInVr_Landroid_app_PendingIntent_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_deprecatedLaunchInVr_Landroid_app_PendingIntent_, __args);
 		}
 
 #pragma warning disable 0169
@@ -171,8 +170,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 				id_exitFromVr_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "exitFromVr", "(Landroid/app/PendingIntent;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_exitFromVr_Landroid_app_PendingIntent_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_exitFromVr_Landroid_app_PendingIntent_, __args);
 		}
 
 #pragma warning disable 0169
@@ -201,8 +199,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_launchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_launchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_, __args);
 		}
 
 #pragma warning disable 0169
@@ -227,8 +224,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 		{
 			if (id_launchVrHome == IntPtr.Zero)
 				id_launchVrHome = JNIEnv.GetMethodID (class_ref, "launchVrHome", "()Z");
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_launchVrHome);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_launchVrHome);
 		}
 
 #pragma warning disable 0169
@@ -253,8 +249,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 				id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_ = JNIEnv.GetMethodID (class_ref, "launchVrTransition", "(Lcom/google/vr/vrcore/common/api/ITransitionCallbacks;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_, __args);
 		}
 
 #pragma warning disable 0169
@@ -283,8 +278,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			int __rm = JNIEnv.CallIntMethod  (Handle, id_prepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_, __args);
-			return __rm;
+			return JNIEnv.CallIntMethod  (Handle, id_prepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_, __args);
 		}
 
 #pragma warning disable 0169
@@ -337,8 +331,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_registerListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_registerListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_, __args);
 		}
 
 #pragma warning disable 0169
@@ -385,8 +378,7 @@ namespace Com.Google.VR.Vrcore.Common.Api {
 				id_unregisterListener_Landroid_content_ComponentName_ = JNIEnv.GetMethodID (class_ref, "unregisterListener", "(Landroid/content/ComponentName;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_unregisterListener_Landroid_content_ComponentName_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_unregisterListener_Landroid_content_ComponentName_, __args);
 		}
 
 #pragma warning disable 0169

@@ -173,8 +173,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 			Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub __this = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Parcel p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
-			return __ret;
+			return __this.OnTransact (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
 
@@ -193,15 +192,13 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
 				__args [3] = new JValue (p3);
-				bool __ret;
 				// The same dispatch rule as in AsBinder applies. An exact type uses a virtual
 				// call, while a subclass forces the base Java onTransact. That keeps an overriding
 				// OnTransact from re-entering itself through JNI.
 				if (GetType () == ThresholdType)
-					__ret = JNIEnv.CallBooleanMethod (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
+					return JNIEnv.CallBooleanMethod (Handle, id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
 				else
-					__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
-				return __ret;
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
 			} finally {
 			}
 		}
@@ -267,8 +264,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 		{
 			Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub __this = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Com.Google.VR.Vrcore.Controller.Api.ControllerButtonEvent p0 = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerButtonEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DeprecatedOnControllerButtonEventV1 (p0);
-			return __ret;
+			return __this.DeprecatedOnControllerButtonEventV1 (p0);
 		}
 #pragma warning restore 0169
 
@@ -393,8 +389,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 		static int n_GetApiVersion (IntPtr jnienv, IntPtr native__this)
 		{
 			Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub __this = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.ApiVersion;
-			return __ret;
+			return __this.ApiVersion;
 		}
 #pragma warning restore 0169
 
@@ -414,8 +409,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 		static IntPtr n_GetOptions (IntPtr jnienv, IntPtr native__this)
 		{
 			Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub __this = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Com.Google.VR.Vrcore.Controller.Api.ControllerListenerOptions __ret = __this.Options;
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.Options);
 		}
 #pragma warning restore 0169
 
@@ -515,8 +509,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 			static int n_GetApiVersion (IntPtr jnienv, IntPtr native__this)
 			{
 				Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				int __ret = __this.ApiVersion;
-				return __ret;
+				return __this.ApiVersion;
 			}
 #pragma warning restore 0169
 
@@ -587,8 +580,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 			static IntPtr n_GetOptions (IntPtr jnienv, IntPtr native__this)
 			{
 				Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				Com.Google.VR.Vrcore.Controller.Api.ControllerListenerOptions __ret = __this.Options;
-				return JNIEnv.ToLocalJniHandle (__ret);
+				return JNIEnv.ToLocalJniHandle (__this.Options);
 			}
 #pragma warning restore 0169
 
@@ -726,8 +718,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 			{
 				Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerListenerStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				Com.Google.VR.Vrcore.Controller.Api.ControllerButtonEvent p0 = global::Java.Lang.Object.GetObject<Com.Google.VR.Vrcore.Controller.Api.ControllerButtonEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.DeprecatedOnControllerButtonEventV1 (p0);
-				return __ret;
+				return __this.DeprecatedOnControllerButtonEventV1 (p0);
 			}
 #pragma warning restore 0169
 
@@ -742,12 +733,10 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 					__args [0] = new JValue (p0);
 					// The bool comes from the Java method. With this Proxy it reflects whatever
 					// that method returns for the forwarded event.
-					bool __ret;
 					if (GetType () == ThresholdType)
-						__ret = JNIEnv.CallBooleanMethod (Handle, id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
+						return JNIEnv.CallBooleanMethod (Handle, id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
 					else
-						__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerButtonEventV1", "(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)Z"), __args);
-					return __ret;
+						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deprecatedOnControllerButtonEventV1", "(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)Z"), __args);
 				} finally {
 				}
 			}

@@ -111,8 +111,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 			// The Z in the signature means a Java boolean, so the call must go through
 			// CallBooleanMethod. A different Call*Method variant would read the result as the
 			// wrong type.
-			var __rm = JNIEnv.CallBooleanMethod (Handle, id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod (Handle, id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.vr.vrcore.controller.api']/class[@name='IControllerListener.Stub']/method[@name='deprecatedOnControllerGyroEvent' and count(parameter)=1 and parameter[1][@type='com.google.vr.vrcore.controller.api.ControllerGyroEvent']]"

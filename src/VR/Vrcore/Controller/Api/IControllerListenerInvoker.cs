@@ -203,8 +203,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 		{
 			global::Com.Google.VR.Vrcore.Controller.Api.IControllerListener __this = global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Controller.Api.IControllerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Google.VR.Vrcore.Controller.Api.ControllerButtonEvent p0 = global::Java.Lang.Object.GetObject<global::Com.Google.VR.Vrcore.Controller.Api.ControllerButtonEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DeprecatedOnControllerButtonEventV1 (p0);
-			return __ret;
+			return __this.DeprecatedOnControllerButtonEventV1 (p0);
 		}
 #pragma warning restore 0169
 
@@ -215,8 +214,7 @@ namespace Com.Google.VR.Vrcore.Controller.Api
 				id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_ = JNIEnv.GetMethodID (class_ref, "deprecatedOnControllerButtonEventV1", "(Lcom/google/vr/vrcore/controller/api/ControllerButtonEvent;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
-			return __ret;
+			return JNIEnv.CallBooleanMethod  (Handle, id_deprecatedOnControllerButtonEventV1_Lcom_google_vr_vrcore_controller_api_ControllerButtonEvent_, __args);
 		}
 
 		static Delegate cb_deprecatedOnControllerGyroEvent_Lcom_google_vr_vrcore_controller_api_ControllerGyroEvent_;
