@@ -164,20 +164,18 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			{
 				DaydreamManagerStub.id_asInterface_Landroid_os_IBinder_ = JNIEnv.GetStaticMethodID(DaydreamManagerStub.class_ref, "asInterface", "(Landroid/os/IBinder;)Lcom/google/vr/vrcore/common/api/IDaydreamManager;");
 			}
-			IDaydreamManager result;
 			unsafe
 			{
 				// One slot is enough for the single IBinder argument. The stack memory is valid
 				// only inside this unsafe block, which is why the call is made here and not after
 				// it.
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(p0);
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
 				// TransferLocalRef lets the wrapper take over the local reference that asInterface
 				// returns. The result may be a Java-side proxy and not a managed
 				// DaydreamManagerStub.
-				result = global::Java.Lang.Object.GetObject<IDaydreamManager>(JNIEnv.CallStaticObjectMethod(DaydreamManagerStub.class_ref, DaydreamManagerStub.id_asInterface_Landroid_os_IBinder_, ptr), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<IDaydreamManager>(JNIEnv.CallStaticObjectMethod(DaydreamManagerStub.class_ref, DaydreamManagerStub.id_asInterface_Landroid_os_IBinder_, __args), JniHandleOwnership.TransferLocalRef);
 			}
-			return result;
 		}
 
 		private static Delegate GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler()
@@ -196,9 +194,9 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static bool n_OnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2, int p3)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Parcel p4 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel>(native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Parcel p5 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel>(native_p2, JniHandleOwnership.DoNotTransfer);
-			return daydreamManagerStub.OnTransact(p0, p4, p5, p3);
+			global::Android.OS.Parcel p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel>(native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel>(native_p2, JniHandleOwnership.DoNotTransfer);
+			return daydreamManagerStub.OnTransact(p0, p1, p2, p3);
 		}
 
 		[Register("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
@@ -210,24 +208,22 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			}
 			// Four JValue slots are filled in Java parameter order: code, data, reply and flags.
 			// Reordering them would break the JNI signature at run time.
-			JValue* ptr = stackalloc JValue[4];
-			*ptr = new JValue(p0);
-			ptr[1] = new JValue(p1);
-			ptr[2] = new JValue(p2);
-			ptr[3] = new JValue(p3);
-			bool result;
+			JValue* __args = stackalloc JValue[4];
+			__args[0] = new JValue(p0);
+			__args[1] = new JValue(p1);
+			__args[2] = new JValue(p2);
+			__args[3] = new JValue(p3);
 			// The same threshold rule as in AsBinder applies here. Subclasses that override
 			// OnTransact need the nonvirtual path so that a call to the base does not come back to
 			// them.
 			if (base.GetType() == this.ThresholdType)
 			{
-				result = JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, ptr);
+				return JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I, __args);
 			}
 			else
 			{
-				result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), ptr);
+				return JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z"), __args);
 			}
-			return result;
 		}
 
 		private static Delegate GetDeprecatedLaunchInVr_Landroid_app_PendingIntent_Handler()
@@ -247,8 +243,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static bool n_DeprecatedLaunchInVr_Landroid_app_PendingIntent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.PendingIntent p = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
-			return daydreamManagerStub.DeprecatedLaunchInVr(p);
+			global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
+			return daydreamManagerStub.DeprecatedLaunchInVr(p0);
 		}
 
 		private static Delegate GetExitFromVr_Landroid_app_PendingIntent_Handler()
@@ -263,8 +259,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static bool n_ExitFromVr_Landroid_app_PendingIntent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.PendingIntent p = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
-			return daydreamManagerStub.ExitFromVr(p);
+			global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
+			return daydreamManagerStub.ExitFromVr(p0);
 		}
 
 		private static Delegate GetLaunchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_Handler()
@@ -279,9 +275,9 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static bool n_LaunchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.PendingIntent p = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Content.ComponentName p2 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p1, JniHandleOwnership.DoNotTransfer);
-			return daydreamManagerStub.LaunchInVr(p, p2);
+			global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.ComponentName p1 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p1, JniHandleOwnership.DoNotTransfer);
+			return daydreamManagerStub.LaunchInVr(p0, p1);
 		}
 
 		private static Delegate GetLaunchVrHomeHandler()
@@ -314,8 +310,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static bool n_LaunchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			ITransitionCallbacks p = global::Java.Lang.Object.GetObject<ITransitionCallbacks>(native_p0, JniHandleOwnership.DoNotTransfer);
-			return daydreamManagerStub.LaunchVrTransition(p);
+			ITransitionCallbacks p0 = global::Java.Lang.Object.GetObject<ITransitionCallbacks>(native_p0, JniHandleOwnership.DoNotTransfer);
+			return daydreamManagerStub.LaunchVrTransition(p0);
 		}
 
 		private static Delegate GetPrepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_Handler()
@@ -330,11 +326,11 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static int n_PrepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Content.ComponentName p = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.ComponentName p0 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
 			// HeadTrackingState is wrapped only for this call. Any state the implementation writes
 			// into it stays on the shared Java object, because no copy is made here.
-			HeadTrackingState p2 = global::Java.Lang.Object.GetObject<HeadTrackingState>(native_p1, JniHandleOwnership.DoNotTransfer);
-			return daydreamManagerStub.PrepareVr(p, p2);
+			HeadTrackingState p1 = global::Java.Lang.Object.GetObject<HeadTrackingState>(native_p1, JniHandleOwnership.DoNotTransfer);
+			return daydreamManagerStub.PrepareVr(p0, p1);
 		}
 
 		private static Delegate GetRegisterDaydreamIntent_Landroid_app_PendingIntent_Handler()
@@ -351,8 +347,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static void n_RegisterDaydreamIntent_Landroid_app_PendingIntent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.PendingIntent p = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
-			daydreamManagerStub.RegisterDaydreamIntent(p);
+			global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
+			daydreamManagerStub.RegisterDaydreamIntent(p0);
 		}
 
 		private static Delegate GetRegisterListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_Handler()
@@ -367,9 +363,9 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static bool n_RegisterListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Content.ComponentName p = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
-			IDaydreamListener p2 = global::Java.Lang.Object.GetObject<IDaydreamListener>(native_p1, JniHandleOwnership.DoNotTransfer);
-			return daydreamManagerStub.RegisterListener(p, p2);
+			global::Android.Content.ComponentName p0 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
+			IDaydreamListener p1 = global::Java.Lang.Object.GetObject<IDaydreamListener>(native_p1, JniHandleOwnership.DoNotTransfer);
+			return daydreamManagerStub.RegisterListener(p0, p1);
 		}
 
 		private static Delegate GetUnregisterDaydreamIntentHandler()
@@ -399,8 +395,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 		private static bool n_UnregisterListener_Landroid_content_ComponentName_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			DaydreamManagerStub daydreamManagerStub = Java.Lang.Object.GetObject<DaydreamManagerStub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Content.ComponentName p = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
-			return daydreamManagerStub.UnregisterListener(p);
+			global::Android.Content.ComponentName p0 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
+			return daydreamManagerStub.UnregisterListener(p0);
 		}
 
 		/// <summary>
@@ -507,18 +503,16 @@ namespace Com.Google.VR.Vrcore.Common.Api
 					{
 						DaydreamManagerStub.Proxy.id_getInterfaceDescriptor = JNIEnv.GetMethodID(DaydreamManagerStub.Proxy.class_ref, "getInterfaceDescriptor", "()Ljava/lang/String;");
 					}
-					string result;
 					if (base.GetType() == this.ThresholdType)
 					{
 						// TransferLocalRef lets GetString release the local reference after
 						// copying the text into a managed string.
-						result = JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, DaydreamManagerStub.Proxy.id_getInterfaceDescriptor), JniHandleOwnership.TransferLocalRef);
+						return JNIEnv.GetString(JNIEnv.CallObjectMethod(base.Handle, DaydreamManagerStub.Proxy.id_getInterfaceDescriptor), JniHandleOwnership.TransferLocalRef);
 					}
 					else
 					{
-						result = JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "getInterfaceDescriptor", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+						return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "getInterfaceDescriptor", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 					}
-					return result;
 				}
 			}
 
@@ -563,8 +557,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			private static bool n_DeprecatedLaunchInVr_Landroid_app_PendingIntent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				DaydreamManagerStub.Proxy proxy = Java.Lang.Object.GetObject<DaydreamManagerStub.Proxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.App.PendingIntent p = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
-				return proxy.DeprecatedLaunchInVr(p);
+				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
+				return proxy.DeprecatedLaunchInVr(p0);
 			}
 
 			[Register("deprecatedLaunchInVr", "(Landroid/app/PendingIntent;)Z", "GetDeprecatedLaunchInVr_Landroid_app_PendingIntent_Handler")]
@@ -576,18 +570,16 @@ namespace Com.Google.VR.Vrcore.Common.Api
 				}
 				// The argument has to be set before either call path, since both of them read from
 				// ptr.
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(p0);
-				bool result;
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
 				if (base.GetType() == this.ThresholdType)
 				{
-					result = JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_deprecatedLaunchInVr_Landroid_app_PendingIntent_, ptr);
+					return JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_deprecatedLaunchInVr_Landroid_app_PendingIntent_, __args);
 				}
 				else
 				{
-					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "deprecatedLaunchInVr", "(Landroid/app/PendingIntent;)Z"), ptr);
+					return JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "deprecatedLaunchInVr", "(Landroid/app/PendingIntent;)Z"), __args);
 				}
-				return result;
 			}
 
 			private static Delegate GetExitFromVr_Landroid_app_PendingIntent_Handler()
@@ -602,8 +594,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			private static bool n_ExitFromVr_Landroid_app_PendingIntent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				DaydreamManagerStub.Proxy proxy = Java.Lang.Object.GetObject<DaydreamManagerStub.Proxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.App.PendingIntent p = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
-				return proxy.ExitFromVr(p);
+				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
+				return proxy.ExitFromVr(p0);
 			}
 
 			[Register("exitFromVr", "(Landroid/app/PendingIntent;)Z", "GetExitFromVr_Landroid_app_PendingIntent_Handler")]
@@ -613,18 +605,16 @@ namespace Com.Google.VR.Vrcore.Common.Api
 				{
 					DaydreamManagerStub.Proxy.id_exitFromVr_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID(DaydreamManagerStub.Proxy.class_ref, "exitFromVr", "(Landroid/app/PendingIntent;)Z");
 				}
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(p0);
-				bool result;
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
 				if (base.GetType() == this.ThresholdType)
 				{
-					result = JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_exitFromVr_Landroid_app_PendingIntent_, ptr);
+					return JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_exitFromVr_Landroid_app_PendingIntent_, __args);
 				}
 				else
 				{
-					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "exitFromVr", "(Landroid/app/PendingIntent;)Z"), ptr);
+					return JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "exitFromVr", "(Landroid/app/PendingIntent;)Z"), __args);
 				}
-				return result;
 			}
 
 			private static Delegate GetLaunchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_Handler()
@@ -639,9 +629,9 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			private static bool n_LaunchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				DaydreamManagerStub.Proxy proxy = Java.Lang.Object.GetObject<DaydreamManagerStub.Proxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.App.PendingIntent p = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
-				global::Android.Content.ComponentName p2 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p1, JniHandleOwnership.DoNotTransfer);
-				return proxy.LaunchInVr(p, p2);
+				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Android.Content.ComponentName p1 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p1, JniHandleOwnership.DoNotTransfer);
+				return proxy.LaunchInVr(p0, p1);
 			}
 
 			[Register("launchInVr", "(Landroid/app/PendingIntent;Landroid/content/ComponentName;)Z", "GetLaunchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_Handler")]
@@ -653,19 +643,17 @@ namespace Com.Google.VR.Vrcore.Common.Api
 				}
 				// Two slots hold PendingIntent first and ComponentName second, matching the order
 				// in the JNI signature.
-				JValue* ptr = stackalloc JValue[2];
-				*ptr = new JValue(p0);
-				ptr[1] = new JValue(p1);
-				bool result;
+				JValue* __args = stackalloc JValue[2];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
 				if (base.GetType() == this.ThresholdType)
 				{
-					result = JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_launchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_, ptr);
+					return JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_launchInVr_Landroid_app_PendingIntent_Landroid_content_ComponentName_, __args);
 				}
 				else
 				{
-					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "launchInVr", "(Landroid/app/PendingIntent;Landroid/content/ComponentName;)Z"), ptr);
+					return JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "launchInVr", "(Landroid/app/PendingIntent;Landroid/content/ComponentName;)Z"), __args);
 				}
-				return result;
 			}
 
 			private static Delegate GetLaunchVrHomeHandler()
@@ -710,8 +698,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			private static bool n_LaunchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				DaydreamManagerStub.Proxy proxy = Java.Lang.Object.GetObject<DaydreamManagerStub.Proxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				ITransitionCallbacks p = global::Java.Lang.Object.GetObject<ITransitionCallbacks>(native_p0, JniHandleOwnership.DoNotTransfer);
-				return proxy.LaunchVrTransition(p);
+				ITransitionCallbacks p0 = global::Java.Lang.Object.GetObject<ITransitionCallbacks>(native_p0, JniHandleOwnership.DoNotTransfer);
+				return proxy.LaunchVrTransition(p0);
 			}
 
 			[Register("launchVrTransition", "(Lcom/google/vr/vrcore/common/api/ITransitionCallbacks;)Z", "GetLaunchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_Handler")]
@@ -721,18 +709,16 @@ namespace Com.Google.VR.Vrcore.Common.Api
 				{
 					DaydreamManagerStub.Proxy.id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_ = JNIEnv.GetMethodID(DaydreamManagerStub.Proxy.class_ref, "launchVrTransition", "(Lcom/google/vr/vrcore/common/api/ITransitionCallbacks;)Z");
 				}
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(p0);
-				bool result;
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
 				if (base.GetType() == this.ThresholdType)
 				{
-					result = JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_, ptr);
+					return JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_launchVrTransition_Lcom_google_vr_vrcore_common_api_ITransitionCallbacks_, __args);
 				}
 				else
 				{
-					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "launchVrTransition", "(Lcom/google/vr/vrcore/common/api/ITransitionCallbacks;)Z"), ptr);
+					return JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "launchVrTransition", "(Lcom/google/vr/vrcore/common/api/ITransitionCallbacks;)Z"), __args);
 				}
-				return result;
 			}
 
 			private static Delegate GetPrepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_Handler()
@@ -747,9 +733,9 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			private static int n_PrepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				DaydreamManagerStub.Proxy proxy = Java.Lang.Object.GetObject<DaydreamManagerStub.Proxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Content.ComponentName p = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
-				HeadTrackingState p2 = global::Java.Lang.Object.GetObject<HeadTrackingState>(native_p1, JniHandleOwnership.DoNotTransfer);
-				return proxy.PrepareVr(p, p2);
+				global::Android.Content.ComponentName p0 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
+				HeadTrackingState p1 = global::Java.Lang.Object.GetObject<HeadTrackingState>(native_p1, JniHandleOwnership.DoNotTransfer);
+				return proxy.PrepareVr(p0, p1);
 			}
 
 			[Register("prepareVr", "(Landroid/content/ComponentName;Lcom/google/vr/vrcore/common/api/HeadTrackingState;)I", "GetPrepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_Handler")]
@@ -759,21 +745,19 @@ namespace Com.Google.VR.Vrcore.Common.Api
 				{
 					DaydreamManagerStub.Proxy.id_prepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_ = JNIEnv.GetMethodID(DaydreamManagerStub.Proxy.class_ref, "prepareVr", "(Landroid/content/ComponentName;Lcom/google/vr/vrcore/common/api/HeadTrackingState;)I");
 				}
-				JValue* ptr = stackalloc JValue[2];
-				*ptr = new JValue(p0);
-				ptr[1] = new JValue(p1);
-				int result;
+				JValue* __args = stackalloc JValue[2];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
 				if (base.GetType() == this.ThresholdType)
 				{
 					// The int comes back unchanged from Java. Its meaning is set by the service
 					// and is not checked here.
-					result = JNIEnv.CallIntMethod(base.Handle, DaydreamManagerStub.Proxy.id_prepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_, ptr);
+					return JNIEnv.CallIntMethod(base.Handle, DaydreamManagerStub.Proxy.id_prepareVr_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_HeadTrackingState_, __args);
 				}
 				else
 				{
-					result = JNIEnv.CallNonvirtualIntMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "prepareVr", "(Landroid/content/ComponentName;Lcom/google/vr/vrcore/common/api/HeadTrackingState;)I"), ptr);
+					return JNIEnv.CallNonvirtualIntMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "prepareVr", "(Landroid/content/ComponentName;Lcom/google/vr/vrcore/common/api/HeadTrackingState;)I"), __args);
 				}
-				return result;
 			}
 
 			private static Delegate GetRegisterDaydreamIntent_Landroid_app_PendingIntent_Handler()
@@ -788,8 +772,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			private static void n_RegisterDaydreamIntent_Landroid_app_PendingIntent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				DaydreamManagerStub.Proxy proxy = Java.Lang.Object.GetObject<DaydreamManagerStub.Proxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.App.PendingIntent p = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
-				proxy.RegisterDaydreamIntent(p);
+				global::Android.App.PendingIntent p0 = global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(native_p0, JniHandleOwnership.DoNotTransfer);
+				proxy.RegisterDaydreamIntent(p0);
 			}
 
 			[Register("registerDaydreamIntent", "(Landroid/app/PendingIntent;)V", "GetRegisterDaydreamIntent_Landroid_app_PendingIntent_Handler")]
@@ -799,16 +783,16 @@ namespace Com.Google.VR.Vrcore.Common.Api
 				{
 					DaydreamManagerStub.Proxy.id_registerDaydreamIntent_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID(DaydreamManagerStub.Proxy.class_ref, "registerDaydreamIntent", "(Landroid/app/PendingIntent;)V");
 				}
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(p0);
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
 				// A void method has no result to store, so each branch returns or falls through on
 				// its own.
 				if (base.GetType() == this.ThresholdType)
 				{
-					JNIEnv.CallVoidMethod(base.Handle, DaydreamManagerStub.Proxy.id_registerDaydreamIntent_Landroid_app_PendingIntent_, ptr);
+					JNIEnv.CallVoidMethod(base.Handle, DaydreamManagerStub.Proxy.id_registerDaydreamIntent_Landroid_app_PendingIntent_, __args);
 					return;
 				}
-				JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerDaydreamIntent", "(Landroid/app/PendingIntent;)V"), ptr);
+				JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerDaydreamIntent", "(Landroid/app/PendingIntent;)V"), __args);
 			}
 
 			private static Delegate GetRegisterListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_Handler()
@@ -823,9 +807,9 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			private static bool n_RegisterListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 			{
 				DaydreamManagerStub.Proxy proxy = Java.Lang.Object.GetObject<DaydreamManagerStub.Proxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Content.ComponentName p = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
-				IDaydreamListener p2 = global::Java.Lang.Object.GetObject<IDaydreamListener>(native_p1, JniHandleOwnership.DoNotTransfer);
-				return proxy.RegisterListener(p, p2);
+				global::Android.Content.ComponentName p0 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
+				IDaydreamListener p1 = global::Java.Lang.Object.GetObject<IDaydreamListener>(native_p1, JniHandleOwnership.DoNotTransfer);
+				return proxy.RegisterListener(p0, p1);
 			}
 
 			[Register("registerListener", "(Landroid/content/ComponentName;Lcom/google/vr/vrcore/common/api/IDaydreamListener;)Z", "GetRegisterListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_Handler")]
@@ -835,19 +819,17 @@ namespace Com.Google.VR.Vrcore.Common.Api
 				{
 					DaydreamManagerStub.Proxy.id_registerListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_ = JNIEnv.GetMethodID(DaydreamManagerStub.Proxy.class_ref, "registerListener", "(Landroid/content/ComponentName;Lcom/google/vr/vrcore/common/api/IDaydreamListener;)Z");
 				}
-				JValue* ptr = stackalloc JValue[2];
-				*ptr = new JValue(p0);
-				ptr[1] = new JValue(p1);
-				bool result;
+				JValue* __args = stackalloc JValue[2];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
 				if (base.GetType() == this.ThresholdType)
 				{
-					result = JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_registerListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_, ptr);
+					return JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_registerListener_Landroid_content_ComponentName_Lcom_google_vr_vrcore_common_api_IDaydreamListener_, __args);
 				}
 				else
 				{
-					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerListener", "(Landroid/content/ComponentName;Lcom/google/vr/vrcore/common/api/IDaydreamListener;)Z"), ptr);
+					return JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerListener", "(Landroid/content/ComponentName;Lcom/google/vr/vrcore/common/api/IDaydreamListener;)Z"), __args);
 				}
-				return result;
 			}
 
 			private static Delegate GetUnregisterDaydreamIntentHandler()
@@ -892,8 +874,8 @@ namespace Com.Google.VR.Vrcore.Common.Api
 			private static bool n_UnregisterListener_Landroid_content_ComponentName_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				DaydreamManagerStub.Proxy proxy = Java.Lang.Object.GetObject<DaydreamManagerStub.Proxy>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Android.Content.ComponentName p = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
-				return proxy.UnregisterListener(p);
+				global::Android.Content.ComponentName p0 = global::Java.Lang.Object.GetObject<global::Android.Content.ComponentName>(native_p0, JniHandleOwnership.DoNotTransfer);
+				return proxy.UnregisterListener(p0);
 			}
 
 			[Register("unregisterListener", "(Landroid/content/ComponentName;)Z", "GetUnregisterListener_Landroid_content_ComponentName_Handler")]
@@ -903,18 +885,16 @@ namespace Com.Google.VR.Vrcore.Common.Api
 				{
 					DaydreamManagerStub.Proxy.id_unregisterListener_Landroid_content_ComponentName_ = JNIEnv.GetMethodID(DaydreamManagerStub.Proxy.class_ref, "unregisterListener", "(Landroid/content/ComponentName;)Z");
 				}
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(p0);
-				bool result;
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
 				if (base.GetType() == this.ThresholdType)
 				{
-					result = JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_unregisterListener_Landroid_content_ComponentName_, ptr);
+					return JNIEnv.CallBooleanMethod(base.Handle, DaydreamManagerStub.Proxy.id_unregisterListener_Landroid_content_ComponentName_, __args);
 				}
 				else
 				{
-					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "unregisterListener", "(Landroid/content/ComponentName;)Z"), ptr);
+					return JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "unregisterListener", "(Landroid/content/ComponentName;)Z"), __args);
 				}
-				return result;
 			}
 
 			/// <summary>
